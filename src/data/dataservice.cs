@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using System.Web.Configuration;
 using LoginControl.bus;
 
 namespace LoginControl.data
@@ -7,14 +8,15 @@ namespace LoginControl.data
     public class dataservice
     {
         /// <summary>
-        /// Only the one fixed account passes, and any exception while reading the fields yields
+        /// Only the account set in Web.config passes, and any exception while reading the fields yields
         /// false instead of propagating.
         /// </summary>
         protected static bool Authorize(Auth objAuth)
         {
             try
             {
-                if (objAuth.UserName == "jdoe" && objAuth.PassWord == "PASSWORD_PLACEHOLDER")
+                if (objAuth.UserName == WebConfigurationManager.AppSettings["UserName"]
+                    && objAuth.PassWord == WebConfigurationManager.AppSettings["PassWord"])
                     return true;
                 return false;
             }
