@@ -35,8 +35,7 @@ namespace LoginControl
                 Auth Loginobj = new Auth();
                 Loginobj.UserName = username;
                 Loginobj.PassWord = password;
-                var login_status = Loginobj.Authorize();
-                if (login_status)
+                if (Loginobj.Authorize())
                 {
                     HttpContext.Current.Session.Add("user", username);
                     return "loggedin ";
